@@ -1127,13 +1127,12 @@ namespace TimCal
 				// girth / 48.
 				sum1 = num2 / 48;
 				sum2 = sum1 * sum1;
-				// Cft = (quarter girth in ft)² × length ft. Example: girth 48 in gives 1 ft,
-				// squared 1, × 10 ft = 10 cft. The length box is not multiplied by the piece count
-				// here.
-				sum3 = num1 * sum2;
+				// Cft = (quarter girth in ft)² × length ft × pieces. Example: girth 48 in gives 1
+				// ft, squared 1, × 10 ft × 1 piece = 10 cft.
+				sum3 = num1 * sum2 * num3;
 				sum4 = sum3 / 35.315;
 				sum5 = sum3 * num5;
-				// The per-piece cost divides the total for the entered length by the piece count.
+				// The per-piece cost divides the total for all the logs by the piece count.
 				sum6 = sum5 / num3;
 				result.Text ="Total Cft. : " + System.Math.Round(sum3,2) + " & Total Cmt. : " + System.Math.Round(sum4,2);
 				result1.Text ="Calculated Size :-  "+ num1 + "  x  " + num2 + "  =  " + num3 + "  Pcs.";
@@ -1162,9 +1161,10 @@ namespace TimCal
 				// which is 1.312 ft.
 				sum1 = (num2 / 400) * 3.281 ;
 				sum2 = sum1 * sum1;
-				// The volume squares the quarter girth and multiplies by the length in feet.
-				// Example: 1.312² × 10 = 17.22 cft, which is 0.49 cmt after dividing by 35.315.
-				sum3 = num1 * sum2;
+				// The volume squares the quarter girth and multiplies by the length in feet and the
+				// pieces. Example: 1.312² × 10 × 1 = 17.22 cft, which is 0.49 cmt after dividing by
+				// 35.315.
+				sum3 = num1 * sum2 * num3;
 				sum4 = sum3 / 35.315;
 				sum5 = sum3 * num5;
 				sum6 = sum5 / num3;

@@ -139,11 +139,11 @@ namespace TimCal.Tests
 			Tap (Resource.Id.buttontimlogs, Resource.Id.girthinches);
 			Enter ("100", "10", "48", null, "2");
 			Tap (Resource.Id.calgirthinches);
-			AssertResults ("Total Cft. : 10 & Total Cmt. : 0.28", "Total Amount Rs.1000", "Cost of Per Pcs Rs.500");
+			AssertResults ("Total Cft. : 20 & Total Cmt. : 0.57", "Total Amount Rs.2000", "Cost of Per Pcs Rs.1000");
 			Tap (Resource.Id.buttonEquals, Resource.Id.buttontimlogs, Resource.Id.girthcm);
 			Enter ("100", "10", "160", null, "2");
 			Tap (Resource.Id.calgirthcm);
-			Assert.Equal ("Total Cft. : 17.22 & Total Cmt. : 0.49", Text (Resource.Id.result));
+			AssertResults ("Total Cft. : 34.45 & Total Cmt. : 0.98", "Total Amount Rs.3444.79", "Cost of Per Pcs Rs.1722.39");
 		}
 
 		[Fact]
